@@ -1,0 +1,5 @@
+namespace ClientPlugins.Timelines.ManicTimeSqLiteDatabase;
+
+public class ManicTimeDatabaseDayViewLoader
+{
+}
